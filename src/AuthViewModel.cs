@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Caliburn.Micro;
 using SelvaNia.App.Helper;
 using SelvaNia.Core.Interfaces;

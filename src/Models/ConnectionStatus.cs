@@ -1,0 +1,6 @@
+namespace SelvaNia.App.Models
+{
+    public class ConnectionStatus
+    {
+    }
+}

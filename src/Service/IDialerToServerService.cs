@@ -1,0 +1,6 @@
+namespace SelvaNia.Service.Contracts
+{
+    public interface IDialerToServerService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SelvaNia.App.ViewModels
+{
+    public class UpdateViewModel
+    {
+    }
+}
